@@ -107,6 +107,11 @@ namespace pac_i8084W_Basic_Info
         {
     
             //Get slot Index
+            if (this.cboSlotIndex.SelectedIndex < 0)
+            {
+                // No slot picked: nothing is initialised and the slot of the last Init stays.
+                return;
+            }
             slotIndex = this.cboSlotIndex.SelectedIndex;
            
             // slotIndex keeps the slot chosen here for every later button. Before the first Init
@@ -145,6 +150,11 @@ namespace pac_i8084W_Basic_Info
             Int16 range;
 
             range = (Int16)cboRange.SelectedIndex;
+            // SelectedIndex is -1 when no mode is picked: no mode is set and no counter is cleared.
+            if (range < 0)
+            {
+                return;
+            }
 
             for (i = 0; i < 8; i++)
             {
