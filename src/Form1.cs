@@ -134,7 +134,7 @@ namespace pac_i8084W_Basic_Info
                 cboRange.Items.Add(typeStr[i]);
             }
 
-            for (i = 0; i < 8; i++)
+            for (i = 0; i < slotStr.Length; i++)
             {
                 cboSlotIndex.Items.Add(slotStr[i]);
             }
