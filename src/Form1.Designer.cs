@@ -47,7 +47,7 @@ namespace pac_i8084W_Basic_Info
             this.label6 = new System.Windows.Forms.Label();
             this.txtLibVer = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.cboRange = new System.Windows.Forms.ComboBox();
+            this.cboMode = new System.Windows.Forms.ComboBox();
             this.cboSlotIndex = new System.Windows.Forms.ComboBox();
             this.btnExit = new System.Windows.Forms.Button();
             this.btnRead = new System.Windows.Forms.Button();
@@ -237,13 +237,13 @@ namespace pac_i8084W_Basic_Info
             this.label4.TabIndex = 169;
             this.label4.Text = "Library Version";
             // 
-            // cboRange
+            // cboMode
             // 
-            this.cboRange.Font = new System.Drawing.Font("Tahoma", 8F);
-            this.cboRange.Location = new System.Drawing.Point(108, 34);
-            this.cboRange.Name = "cboRange";
-            this.cboRange.Size = new System.Drawing.Size(150, 21);
-            this.cboRange.TabIndex = 150;
+            this.cboMode.Font = new System.Drawing.Font("Tahoma", 8F);
+            this.cboMode.Location = new System.Drawing.Point(108, 34);
+            this.cboMode.Name = "cboMode";
+            this.cboMode.Size = new System.Drawing.Size(150, 21);
+            this.cboMode.TabIndex = 150;
             // 
             // cboSlotIndex
             // 
@@ -451,7 +451,7 @@ namespace pac_i8084W_Basic_Info
             this.Controls.Add(this.label6);
             this.Controls.Add(this.txtLibVer);
             this.Controls.Add(this.label4);
-            this.Controls.Add(this.cboRange);
+            this.Controls.Add(this.cboMode);
             this.Controls.Add(this.cboSlotIndex);
             this.Controls.Add(this.btnExit);
             this.Controls.Add(this.btnRead);
@@ -503,7 +503,7 @@ namespace pac_i8084W_Basic_Info
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox txtLibVer;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.ComboBox cboRange;
+        private System.Windows.Forms.ComboBox cboMode;
         private System.Windows.Forms.ComboBox cboSlotIndex;
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Button btnRead;

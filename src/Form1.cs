@@ -42,7 +42,7 @@ namespace pac_i8084W_Basic_Info
         //Read Val
         private void btnRead_Click(object sender, EventArgs e)
         {
-            Int16 range;
+            Int16 mode;
             TextBox[] valTxt = { txtCH00, txtCH01, txtCH02, txtCH03, txtCH04, txtCH05, txtCH06, txtCH07 };
             TextBox[] valOv = { txtOv0, txtOv1, txtOv2, txtOv3, txtOv4, txtOv5, txtOv6, txtOv7 };
             UInt32 freq = 0;
@@ -53,10 +53,10 @@ namespace pac_i8084W_Basic_Info
 
             // SelectedIndex is -1 when no mode is picked, so no case matches and nothing is read.
             // Reads follow the current selection, not the mode last sent to the module.
-            range = (Int16)this.cboRange.SelectedIndex;
+            mode = (Int16)this.cboMode.SelectedIndex;
             for(i = 0; i < 8; i++)
             {
-                switch (range)
+                switch (mode)
                 {
                     case 0:
                         //Pulse/Dir mode
@@ -131,7 +131,7 @@ namespace pac_i8084W_Basic_Info
             // Items go in array order so each mode's index matches its number.
             for (i = 0; i < typeStr.Length; i++)
             {
-                cboRange.Items.Add(typeStr[i]);
+                cboMode.Items.Add(typeStr[i]);
             }
 
             for (i = 0; i < slotStr.Length; i++)
@@ -147,18 +147,18 @@ namespace pac_i8084W_Basic_Info
         private void btnSetMode_Click(object sender, EventArgs e)
         {
             int i;
-            Int16 range;
+            Int16 mode;
 
-            range = (Int16)cboRange.SelectedIndex;
+            mode = (Int16)cboMode.SelectedIndex;
             // SelectedIndex is -1 when no mode is picked: no mode is set and no counter is cleared.
-            if (range < 0)
+            if (mode < 0)
             {
                 return;
             }
 
             for (i = 0; i < 8; i++)
             {
-                pac8084WNet.pac8084W.SetChannelMode(slotIndex, i, range);
+                pac8084WNet.pac8084W.SetChannelMode(slotIndex, i, mode);
                 // Each counter is cleared after its mode is set, so the first reading in the new
                 // mode starts from zero.
                 pac8084WNet.pac8084W.ClrCnt(slotIndex, i);

@@ -45,7 +45,7 @@ namespace pac_i8084W_Basic_Info.Tests
         {
             Pick("cboSlotIndex", slot);
             Press("btnInit");
-            Pick("cboRange", mode);
+            Pick("cboMode", mode);
             Press("btnSetMode");
         }
 
@@ -68,7 +68,7 @@ namespace pac_i8084W_Basic_Info.Tests
             Assert.Equal(Enumerable.Range(0, 8).Select(i => "Slot " + i),
                 Find<ComboBox>("cboSlotIndex").Items.Cast<string>());
             Assert.Equal(new[] { "Pulse / Dir", "Up / Down", "Frequency", "Up Counter", "A/B Phase" },
-                Find<ComboBox>("cboRange").Items.Cast<string>());
+                Find<ComboBox>("cboMode").Items.Cast<string>());
         }
 
         [Fact]
@@ -89,7 +89,7 @@ namespace pac_i8084W_Basic_Info.Tests
 
             // The slot box alone does not move the buttons off the slot of the last Init.
             Pick("cboSlotIndex", 5);
-            Pick("cboRange", 1);
+            Pick("cboMode", 1);
             Press("btnSetMode");
             Feed(3, i => 7);
             Press("btnRead");
@@ -140,7 +140,7 @@ namespace pac_i8084W_Basic_Info.Tests
             InitSlotAndSetMode(6, 0);
             Feed(6, i => 1 + i);
 
-            Pick("cboRange", -1);
+            Pick("cboMode", -1);
             Press("btnRead");
 
             Assert.Equal(Repeat(""), Column("txtCH0"));
